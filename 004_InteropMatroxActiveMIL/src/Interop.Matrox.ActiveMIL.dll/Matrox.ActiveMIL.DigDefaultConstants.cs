@@ -1,0 +1,6 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigDefaultConstants
+{
+	digDefault = 268435456
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigGrabModeConstants
+{
+	digSynchronous = 1,
+	digAsynchronous,
+	digAsynchronousQueued
+}

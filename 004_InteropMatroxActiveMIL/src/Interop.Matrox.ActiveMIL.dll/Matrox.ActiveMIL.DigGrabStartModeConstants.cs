@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigGrabStartModeConstants
+{
+	digFieldStartOdd = 21,
+	digFieldStartEven = 22,
+	digFieldStart = 20
+}

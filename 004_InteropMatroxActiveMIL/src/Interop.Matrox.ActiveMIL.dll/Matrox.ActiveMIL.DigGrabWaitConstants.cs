@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigGrabWaitConstants
+{
+	digGrabNextFrame = 1,
+	digGrabNextField,
+	digGrabEnd
+}

@@ -1,0 +1,6 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigInitializationFlagConstants
+{
+	digDefaultFlag = 268435456
+}

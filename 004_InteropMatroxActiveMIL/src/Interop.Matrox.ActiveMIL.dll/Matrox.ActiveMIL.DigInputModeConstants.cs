@@ -1,0 +1,7 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigInputModeConstants
+{
+	digAnalog = 1,
+	digDigital = 0
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigInterpolationModeConstants
+{
+	digNearestNeighbor = 64,
+	digBilinear = 8,
+	digAverage = 32
+}

@@ -1,0 +1,7 @@
+namespace Matrox.ActiveMIL;
+
+public enum DigMoveLensConstants
+{
+	digChange = 99,
+	digOnFocus = 100
+}

@@ -1,0 +1,10 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DigScaleQualityConstants {
+        
+        digQualityLow = 1,
+        
+        digQualityHigh = 3,
+    }
+}

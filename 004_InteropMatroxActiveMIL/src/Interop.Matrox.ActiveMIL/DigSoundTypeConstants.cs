@@ -1,0 +1,10 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DigSoundTypeConstants {
+        
+        digStereo = 0,
+        
+        digMono = 1,
+    }
+}

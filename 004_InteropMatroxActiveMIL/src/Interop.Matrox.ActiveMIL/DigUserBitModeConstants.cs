@@ -1,0 +1,10 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DigUserBitModeConstants {
+        
+        digInput = 2,
+        
+        digOutput = 3,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DispDefaultConstants {
+        
+        dispDefault = 268435456,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DispInitializationFlagConstants {
+        
+        dispDefaultFlag = 268435456,
+    }
+}

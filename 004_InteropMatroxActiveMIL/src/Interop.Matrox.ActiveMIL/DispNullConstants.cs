@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DispNullConstants {
+        
+        dispNull = 0,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum DispPaletteModeConstants {
+        
+        dispPaletteMIL = -9999,
+        
+        dispPaletteWindows = -9997,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum GraDefaultConstants {
+        
+        graDefault = 268435456,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Matrox.ActiveMIL {
+    
+    
+    public enum GraphicContextErrorConstants {
+
+        _errBeginningOfGraphicContextErrorCodes = 1000,
+    }
+}
