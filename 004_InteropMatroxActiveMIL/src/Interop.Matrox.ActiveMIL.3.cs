@@ -136,7 +136,6 @@ namespace Matrox.ActiveMIL
         void ContentModified(int OffsetX, int OffsetY, int SizeX, int SizeY);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IImageEvents_ContentModifiedEventHandler(int OffsetX, int OffsetY, int SizeX, int SizeY);
     

@@ -453,23 +453,6 @@ namespace Matrox.ActiveMIL
 	}
 	#endregion
 
-	#region ThrInquireAndControlConstants enum
-
-	public enum ThrInquireAndControlConstants
-	{
-		thrThreadHandle = 15
-	}
-	#endregion
-
-	#region TypeLibInfoItems enum
-
-	public enum TypeLibInfoItems
-	{
-		tliProperty = 1,
-		tliMethod = 2
-	}
-	#endregion
-
 	#region LUTDataTypeConstants enum
 
 	public enum LUTDataTypeConstants

@@ -204,79 +204,60 @@ namespace Matrox.ActiveMIL {
     }
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_CameraLockEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_CameraPresentEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_FieldStartEvenEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_FieldStartEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_FieldStartOddEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_FrameStartEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabEndEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabFieldEndEvenEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabFieldEndEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabFieldEndOddEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabFrameEndEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_GrabFrameStartEventHandler();
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDigitizerEvents_GrabLineEndEventHandler(int LineNumber);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDigitizerEvents_GrabLineEventHandler(int LineNumber);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDigitizerEvents_GrabStartEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_MoveLensEventHandler(int EventType, int Position);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_ProcessModifiedImageEventHandler(int ImageIndex);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_SerialPortDataEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IDigitizerEvents_UserBitChangedEventHandler(int UserBit);
     
     [Guid("84FD763D-8095-46B0-B144-52F256FE1FCA")]

@@ -97,43 +97,30 @@ namespace Matrox.ActiveMIL
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void KeyUp(ref short KeyCode, short Shift);
     }
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_ClickEventHandler();
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_DblClickEventHandler();
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_FrameStartEventHandler();
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_KeyPressEventHandler(ref short KeyAscii);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_MouseDownEventHandler(short Button, short Shift, int x, int y);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_PaintEventHandler(int hDC);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_ScrollHorizontalEventHandler(int MinValue, int MaxValue, int Value, int LargeChangeValue, bool Enabled);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_ScrollVerticalEventHandler(int MinValue, int MaxValue, int Value, int LargeChangeValue, bool Enabled);
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IDisplayEvents_ZoomEventHandler(double XFactor, double YFactor);
     [System.Runtime.InteropServices.GuidAttribute("1FCA8841-EB6B-11D1-9A2D-00A024D24BF2")]

@@ -390,7 +390,6 @@ namespace Matrox.ActiveMIL
     /// <summary>
     /// Delegate ISystemEvents_SerialPortDataEventHandler
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ISystemEvents_SerialPortDataEventHandler(int SerialPort);
 
@@ -398,14 +397,12 @@ namespace Matrox.ActiveMIL
     /// Delegate ISystemEvents_UserBitChangedEventHandler
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     public delegate void ISystemEvents_UserBitChangedEventHandler(int UserBit);
 
     /// <summary>
     /// Delegate ISystemEvents_WatchdogWarningEventHandler
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     public delegate void ISystemEvents_WatchdogWarningEventHandler();
 }
 #pragma warning restore CS1591

@@ -98,6 +98,10 @@ namespace Matrox.ActiveMIL {
         tlbMethod = 1,
         
         tlbInterface = 2,
+        
+        tliProperty = 1,
+        
+        tliMethod = 2,
     }
 
     public enum ThrSynchronizationModeConstants : int {
@@ -153,6 +157,8 @@ namespace Matrox.ActiveMIL {
     public enum ThrInquireAndControlConstants : int {
         
         thrNotApplicable = 0,
+        
+        thrThreadHandle = 15,
     }
 
     public enum ThrDefaultConstants : int {

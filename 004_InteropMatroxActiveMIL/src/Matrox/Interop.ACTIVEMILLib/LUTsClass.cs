@@ -23,7 +23,7 @@ namespace Matrox.ActiveMIL{
 
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern int Add([In]LUTDataTypeConstants DataType = LUTDataTypeConstants.lutUnsigned, [Optional,In,DefaultParameterValue(8)]int DataDepth, [In,Optional,DefaultParameterValue(1)]int NumberOfBands, [In,Optional,DefaultParameterValue(0x100)]int Size);
+        public virtual extern int Add([In, Optional, DefaultParameterValue(LUTDataTypeConstants.lutUnsigned)]LUTDataTypeConstants DataType, [Optional,In,DefaultParameterValue(8)]int DataDepth, [In,Optional,DefaultParameterValue(1)]int NumberOfBands, [In,Optional,DefaultParameterValue(0x100)]int Size);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         public virtual extern void Remove([In]int Index);
 

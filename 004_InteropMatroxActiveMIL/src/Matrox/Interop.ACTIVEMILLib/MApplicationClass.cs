@@ -30,7 +30,7 @@ namespace Matrox.ActiveMIL{
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object CreateObject([In, MarshalAs(UnmanagedType.BStr)]string ProgID, [In]bool Allocate);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
-        public virtual extern void ShowPropertyPages([In]AppPropertyPagesConstants Pages = AppPropertyPagesConstants.appAllPropertyPages, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)]string Caption, [In, DefaultParameterValue(0), Optional]int hWndParent, [DefaultParameterValue(true), Optional, In]bool Reserved);
+        public virtual extern void ShowPropertyPages([In, Optional, DefaultParameterValue(AppPropertyPagesConstants.appAllPropertyPages)]AppPropertyPagesConstants Pages, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)]string Caption, [In, DefaultParameterValue(0), Optional]int hWndParent, [DefaultParameterValue(true), Optional, In]bool Reserved);
         [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool CanChangePropertyNow([MarshalAs(UnmanagedType.BStr)]string PropertyName);
@@ -58,7 +58,7 @@ namespace Matrox.ActiveMIL{
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern object IApplication.CreateObject([In, MarshalAs(UnmanagedType.BStr)]string ProgID, [In]bool Allocate);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        extern void IApplication.ShowPropertyPages([In]AppPropertyPagesConstants Pages = AppPropertyPagesConstants.appAllPropertyPages, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")]string Caption, [DefaultParameterValue(0), Optional, In]int hWndParent, [Optional, In, DefaultParameterValue(true)]bool Reserved);
+        extern void IApplication.ShowPropertyPages([In, Optional, DefaultParameterValue(AppPropertyPagesConstants.appAllPropertyPages)]AppPropertyPagesConstants Pages, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")]string Caption, [DefaultParameterValue(0), Optional, In]int hWndParent, [Optional, In, DefaultParameterValue(true)]bool Reserved);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern bool IApplication.CanChangePropertyNow([MarshalAs(UnmanagedType.BStr)]string PropertyName);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -1,0 +1,10 @@
+namespace Matrox.ActiveMIL
+{
+	public enum AVIFileFormatConstants
+	{
+	}
+
+	public enum AVIOpenOperationConstants
+	{
+	}
+}
