@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace AxMatrox.ActiveMIL.ImageProcessing
 {
@@ -12,7 +11,7 @@ namespace AxMatrox.ActiveMIL.ImageProcessing
         private Matrox.ActiveMIL.ImageProcessing.IImageProcessing ocx;
         private AxMImageProcessingEventMulticaster eventMulticaster;
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
-        private System.EventHandler resultsModified;
+        public event System.EventHandler ResultsModified;
 
         public AxMImageProcessing() : base("9138e916-b66b-4557-92aa-a62a724bb4a1")
         {
@@ -20,10 +19,7 @@ namespace AxMatrox.ActiveMIL.ImageProcessing
 
         internal void RaiseOnResultsModified(object sender, System.EventArgs e)
         {
-            if (resultsModified != null)
-            {
-                resultsModified(sender, e);
-            }
+            ResultsModified?.Invoke(sender, e);
         }
         protected override void CreateSink()
         {
@@ -54,19 +50,6 @@ namespace AxMatrox.ActiveMIL.ImageProcessing
             }
             catch (Exception)
             {
-            }
-        }
-        public event System.EventHandler ResultsModified
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                resultsModified += value;
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                resultsModified -= value;
             }
         }
     }

@@ -1,14 +1,10 @@
 namespace Matrox.ActiveMIL.ImageProcessing
 {
 
-using System;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-
-
-using Matrox.ActiveMIL;
 
 // No file names the IID of IPolarParameters.
 [ComImport]
