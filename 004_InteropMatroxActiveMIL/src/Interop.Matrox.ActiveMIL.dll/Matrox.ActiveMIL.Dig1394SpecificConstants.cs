@@ -12,7 +12,7 @@ public enum Dig1394SpecificConstants
 	digGamma = 5116,
 	digShutter = 5120,
 	digGain = 5124,
-	digIris = 130,
+	digIris = 5128,
 	digFocus = 5132,
 	digTemperature = 5136,
 	digTargetTemperature = 5176,
