@@ -1374,7 +1374,7 @@ namespace AxMatrox.ActiveMIL {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ClearOverlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.ClearOverlay(((Matrox.ActiveMIL.DispClearOverlayConstants)(0x10000000)));
+            ocx.ClearOverlay(Matrox.ActiveMIL.DispClearOverlayConstants.dispClearOverlayDefault);
         }
         
         public virtual void ClearOverlay(Matrox.ActiveMIL.DispClearOverlayConstants @color) {
@@ -1403,13 +1403,11 @@ namespace AxMatrox.ActiveMIL {
                 throw new AxHost.InvalidActiveXStateException("CtlShowPropertyPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             object[] paramsArray = new object[] {
-                    ((Matrox.ActiveMIL.DispPropertyPagesConstants)(0xFFFFFF)),
+                    Matrox.ActiveMIL.DispPropertyPagesConstants.dispAllPropertyPages,
                     Type.Missing,
                     0,
                     true};
-            System.Type t = typeof(Matrox.ActiveMIL.IDisplayControl);
-            System.Reflection.MethodInfo m = t.GetMethod("ShowPropertyPages");
-            m.Invoke(this.ocx, paramsArray);
+            typeof(Matrox.ActiveMIL.IDisplayControl).GetMethod("ShowPropertyPages").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void CtlShowPropertyPages(Matrox.ActiveMIL.DispPropertyPagesConstants pages, string caption, int hWndParent, bool @reserved) {

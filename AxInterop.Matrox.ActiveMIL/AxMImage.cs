@@ -11,10 +11,6 @@ namespace AxMatrox.ActiveMIL
 	public class AxMImage : System.Windows.Forms.AxHost
 	{
 		private const int MilDefault = 0x10000000;
-		private const Matrox.ActiveMIL.ImWhiteBalanceConstants DefaultWhiteBalance = (Matrox.ActiveMIL.ImWhiteBalanceConstants)0x10000000;
-		private const Matrox.ActiveMIL.ImPropertyPagesConstants AllPropertyPages = (Matrox.ActiveMIL.ImPropertyPagesConstants)0xFFFFFF;
-		private const Matrox.ActiveMIL.ImFormatConstants NativeFormat = (Matrox.ActiveMIL.ImFormatConstants)0x40000;
-		private const Matrox.ActiveMIL.ImBandConstants AllBands = (Matrox.ActiveMIL.ImBandConstants)(-1);
 
 		private Matrox.ActiveMIL.IImageControl  ocx;
 		private AxMImageEventMulticaster        eventMulticaster;
@@ -1139,7 +1135,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Bayer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ocx.Bayer(sourceImage, bayerPattern, DefaultWhiteBalance);
+			ocx.Bayer(sourceImage, bayerPattern, Matrox.ActiveMIL.ImWhiteBalanceConstants.imNotUsed);
 		}
 		public virtual void Bayer(object sourceImage, Matrox.ActiveMIL.ImBayerPatternConstants bayerPattern, Matrox.ActiveMIL.ImWhiteBalanceConstants whiteBalance)
 		{
@@ -1155,11 +1151,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlShowPropertyPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			object[] _p_ShowPropertyPagesArgs;
-			System.Type _ShowPropertyPages_ArgType;
-			_p_ShowPropertyPagesArgs = new object[]{AllPropertyPages, System.Reflection.Missing.Value, 0, true};
-			_ShowPropertyPages_ArgType = typeof(Matrox.ActiveMIL.IImageControl);
-			_ShowPropertyPages_ArgType.GetMethod("ShowPropertyPages").Invoke(ocx, _p_ShowPropertyPagesArgs);
+			typeof(Matrox.ActiveMIL.IImageControl).GetMethod("ShowPropertyPages").Invoke(ocx, new object[]{Matrox.ActiveMIL.ImPropertyPagesConstants.imAllPropertyPages, System.Reflection.Missing.Value, 0, true});
 		}
 		public virtual void CtlShowPropertyPages(Matrox.ActiveMIL.ImPropertyPagesConstants pages, string caption, int hWndParent, bool reserved)
 		{
@@ -1271,7 +1263,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Put", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ocx.Put(userArray, NativeFormat, AllBands, 0, 0, -1, -1);
+			ocx.Put(userArray, Matrox.ActiveMIL.ImFormatConstants.imPlanar, Matrox.ActiveMIL.ImBandConstants.imAllBands, 0, 0, -1, -1);
 		}
 		public virtual void Put(object userArray, Matrox.ActiveMIL.ImFormatConstants format, Matrox.ActiveMIL.ImBandConstants band, int offsetX, int offsetY, int sizeX, int sizeY)
 		{
@@ -1287,7 +1279,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ocx.Get(ref userArray, NativeFormat, AllBands, 0, 0, -1, -1);
+			ocx.Get(ref userArray, Matrox.ActiveMIL.ImFormatConstants.imPlanar, Matrox.ActiveMIL.ImBandConstants.imAllBands, 0, 0, -1, -1);
 		}
 		public virtual void Get(ref object userArray, Matrox.ActiveMIL.ImFormatConstants format, Matrox.ActiveMIL.ImBandConstants band, int offsetX, int offsetY, int sizeX, int sizeY)
 		{
@@ -1303,7 +1295,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Copy", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ocx.Copy(sourceImage, AllBands);
+			ocx.Copy(sourceImage, Matrox.ActiveMIL.ImBandConstants.imAllBands);
 		}
 		public virtual void Copy(object sourceImage, Matrox.ActiveMIL.ImBandConstants band)
 		{
@@ -1319,11 +1311,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Load", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			object[] _p_LoadArgs;
-			System.Type _Load_ArgType;
-			_p_LoadArgs = new object[]{System.Reflection.Missing.Value, false};
-			_Load_ArgType = typeof(Matrox.ActiveMIL.IImageControl);
-			_Load_ArgType.GetMethod("Load").Invoke(ocx, _p_LoadArgs);
+			typeof(Matrox.ActiveMIL.IImageControl).GetMethod("Load").Invoke(ocx, new object[]{System.Reflection.Missing.Value, false});
 		}
 		public virtual void Load(string fileName, bool adjustImage)
 		{
@@ -1411,11 +1399,7 @@ namespace AxMatrox.ActiveMIL
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Save", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			object[] _p_SaveArgs;
-			System.Type _Save_ArgType;
-			_p_SaveArgs = new object[]{System.Reflection.Missing.Value};
-			_Save_ArgType = typeof(Matrox.ActiveMIL.IImageControl);
-			_Save_ArgType.GetMethod("Save").Invoke(ocx, _p_SaveArgs);
+			typeof(Matrox.ActiveMIL.IImageControl).GetMethod("Save").Invoke(ocx, new object[]{System.Reflection.Missing.Value});
 		}
 		public virtual void Save(string fileName)
 		{

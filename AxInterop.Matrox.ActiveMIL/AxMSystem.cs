@@ -112,13 +112,12 @@ namespace AxMatrox.ActiveMIL
             }
             object[] arguments = new object[]
             {
-                (Matrox.ActiveMIL.SysPropertyPagesConstants)16777215,
+                Matrox.ActiveMIL.SysPropertyPagesConstants.sysAllPropertyPages,
                 Missing.Value,
                 0,
                 true
             };
-            MethodInfo showPropertyPages = typeof(Matrox.ActiveMIL.ISystemControl).GetMethod("ShowPropertyPages");
-            showPropertyPages.Invoke(ocx, arguments);
+            typeof(Matrox.ActiveMIL.ISystemControl).GetMethod("ShowPropertyPages").Invoke(ocx, arguments);
         }
         public virtual void CtlShowPropertyPages(Matrox.ActiveMIL.SysPropertyPagesConstants pages, string caption, int hWndParent, bool reserved)
         {

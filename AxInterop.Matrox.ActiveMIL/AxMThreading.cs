@@ -124,14 +124,9 @@ namespace AxMatrox.ActiveMIL
 		public virtual void CtlShowPropertyPages()
 		{
 			if (ocx == null)  throw new AxHost.InvalidActiveXStateException("CtlShowPropertyPages", AxHost.ActiveXInvokeKind.MethodInvoke);
-			object[] args;
-			Type ctlType;
-			System.Reflection.MethodInfo ctlMethodInfo;
-			args =new object[4]{(Matrox.ActiveMIL.ThrPropertyPagesConstants) 0xffffff, System.Reflection.Missing.Value, 
+			object[] args =new object[4]{Matrox.ActiveMIL.ThrPropertyPagesConstants.thrAllPropertyPages, System.Reflection.Missing.Value, 
 			0, true};
-			ctlType=typeof(Matrox.ActiveMIL.IThreadingControl);
-			ctlMethodInfo=ctlType.GetMethod("ShowPropertyPages");
-			ctlMethodInfo.Invoke(ocx, args);
+			typeof(Matrox.ActiveMIL.IThreadingControl).GetMethod("ShowPropertyPages").Invoke(ocx, args);
 		}
 		public virtual void CtlShowPropertyPages(Matrox.ActiveMIL.ThrPropertyPagesConstants pages, string caption, int hWndParent, bool reserved)
 		{
