@@ -64,46 +64,6 @@ namespace Matrox.ActiveMIL {
         public extern virtual System.Collections.IEnumerator GetEnumerator();
     }
 
-    [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi, Pack=4)]
-    public struct _PARAMETERCOUNTS {
-        
-        public uint Total;
-        
-        public uint Required;
-        
-        public uint Optional;
-    }
-
-    [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi, Pack=8)]
-    public struct _PARAMETERINFO {
-        
-        public ushort Type;
-        
-        [MarshalAs(UnmanagedType.LPWStr)]
-        public string TypeName;
-        
-        [MarshalAs(UnmanagedType.LPWStr)]
-        public string Name;
-        
-        public uint Flags;
-        
-        [MarshalAs(UnmanagedType.Struct)]
-        public object DefaultValue;
-    }
-
-    public enum TypeLibInfoItems : int {
-        
-        tlbProperty = 0,
-        
-        tlbMethod = 1,
-        
-        tlbInterface = 2,
-        
-        tliProperty = 1,
-        
-        tliMethod = 2,
-    }
-
     public enum ThrSynchronizationModeConstants : int {
         
         thrSynchronous = 1,
@@ -223,5 +183,16 @@ namespace Matrox.ActiveMIL {
         thrSignaled = 16,
         
         thrNotSignaled = 32,
+    }
+
+    public enum ThrAcceleratorConstants {
+        
+        thrEnable = -9997,
+        
+        thrDisable = -9999,
+    }
+    public enum ThrAllConstants {
+        
+        thrAll = -1,
     }
 }

@@ -6,6 +6,46 @@ using System.Collections;
 namespace Matrox.ActiveMIL
 {
 
+    [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi, Pack=4)]
+    public struct _PARAMETERCOUNTS {
+        
+        public uint Total;
+        
+        public uint Required;
+        
+        public uint Optional;
+    }
+
+    [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi, Pack=8)]
+    public struct _PARAMETERINFO {
+        
+        public ushort Type;
+        
+        [MarshalAs(UnmanagedType.LPWStr)]
+        public string TypeName;
+        
+        [MarshalAs(UnmanagedType.LPWStr)]
+        public string Name;
+        
+        public uint Flags;
+        
+        [MarshalAs(UnmanagedType.Struct)]
+        public object DefaultValue;
+    }
+
+    public enum TypeLibInfoItems : int {
+        
+        tlbProperty = 0,
+        
+        tlbMethod = 1,
+        
+        tlbInterface = 2,
+        
+        tliProperty = 1,
+        
+        tliMethod = 2,
+    }
+
 	#region ITypeLibInfoClient interface
 
 	[ComImport]
