@@ -480,7 +480,7 @@ namespace AxMatrox.ActiveMIL {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("OverlayKeyColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.OverlayKeyColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.OverlayKeyColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1049,7 +1049,7 @@ namespace AxMatrox.ActiveMIL {
             set {
                 base.BackColor = value;
                 if ((this.ocx != null)) {
-                    this.ocx.BackColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                    this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
                 }
             }
         }
