@@ -96,7 +96,7 @@ namespace Matrox.ActiveMIL
         void PasteFromClipboard([System.Runtime.InteropServices.In()] bool AdjustImage = false);
         
         [System.Runtime.InteropServices.DispIdAttribute(60)]
-        void ShowPropertyPages([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.ImPropertyPagesConstants Pages = Matrox.ActiveMIL.ImPropertyPagesConstants.imAllPropertyPages, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption = @"", [System.Runtime.InteropServices.In()] int hWndParent = ((int)(0)), [System.Runtime.InteropServices.In()] bool Reserved = true);
+        void ShowPropertyPages([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.ImPropertyPagesConstants Pages = Matrox.ActiveMIL.ImPropertyPagesConstants.imAllPropertyPages, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption = @"", [System.Runtime.InteropServices.In()] int hWndParent = 0, [System.Runtime.InteropServices.In()] bool Reserved = true);
         
         [System.Runtime.InteropServices.DispIdAttribute(65)]
         void Bayer([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object SourceImage, [System.Runtime.InteropServices.In()] Matrox.ActiveMIL.ImBayerPatternConstants BayerPattern, [System.Runtime.InteropServices.In()] Matrox.ActiveMIL.ImWhiteBalanceConstants WhiteBalance = Matrox.ActiveMIL.ImWhiteBalanceConstants.imNotUsed);

@@ -212,7 +212,7 @@ namespace Matrox.ActiveMIL {
         }
 
         /// <summary>
-        ///  This property sets and inquires wether the MMX instructions are being used or not on this system.
+        ///  This property sets and inquires whether the MMX instructions are being used or not on this system.
         /// </summary>
         extern bool Matrox.ActiveMIL.ISystem.MMXEnabled {
             [MethodImpl(MethodImplOptions.InternalCall)]
